@@ -53,6 +53,7 @@ namespace insertcode
 			this.tbCode.ScrollBars = System.Windows.Forms.ScrollBars.Both;
 			this.tbCode.Size = new System.Drawing.Size(416, 120);
 			this.tbCode.TabIndex = 1;
+			this.tbCode.TabStop = false;
 			// 
 			// label2
 			// 
