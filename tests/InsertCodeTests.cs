@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
-using insertcode;
 using NUnit.Framework;
 using WriterHost;
 
@@ -17,7 +16,6 @@ namespace insertcode.Tests
 	[TestFixture]
 	public class InsertCodeTests
 	{
-		private PropertyStore m_store;
 		private InsertCode m_plugin;
 		private clsOptions m_options;
 		private Exception m_error;
@@ -26,10 +24,10 @@ namespace insertcode.Tests
 		[SetUp]
 		public void SetUp()
 		{
-			m_store = new PropertyStore();
+			PropertyStore store = new PropertyStore();
 			m_plugin = new InsertCode();
-			m_plugin.Initialize(m_store);
-			m_options = new clsOptions(m_store);
+			m_plugin.Initialize(store);
+			m_options = new clsOptions(store);
 			// クリップボードを扱うテスト以外では、クリップボードを読まない
 			m_options.AutoCopyClip = false;
 			m_error = null;
@@ -49,12 +47,11 @@ namespace insertcode.Tests
 		private void Drive(params Action<Form>[] steps)
 		{
 			Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
-			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
 			Form done = null;
 			m_timer?.Dispose();
-			m_timer = timer;
-			timer.Interval = 50;
-			timer.Tick += delegate
+			m_timer = new System.Windows.Forms.Timer();
+			m_timer.Interval = 50;
+			m_timer.Tick += delegate
 			{
 				Form top = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
 				if (queue.Count == 0 || top == null || top == done || !top.Visible) return;
@@ -74,7 +71,7 @@ namespace insertcode.Tests
 					}
 				});
 			};
-			timer.Start();
+			m_timer.Start();
 		}
 
 		private string Insert(DialogResult expected, params Action<Form>[] steps)
