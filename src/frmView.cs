@@ -250,10 +250,10 @@ namespace insertcode
 			string strBottom = string.Empty;
 
 			//HTMLチェック
-			bool isHTML = true;
+			bool isPlainText = true;
 			if( Regex.Match(strInsertCode, @"<.+>").Success )
 			{
-				isHTML = false;
+				isPlainText = false;
 			}
 
 			//IMG判定(false=1px候補)
@@ -319,7 +319,7 @@ namespace insertcode
 
 			if (m_settings.NoneTextRaw)
 			{
-				if (isHTML == true)
+				if (isPlainText == true)
 				{
 					// 挿入コードをそのまま返す
 					return strInsertCode;
